@@ -1,0 +1,55 @@
+namespace Autodesk.Act.Content
+{
+	using System.Xml.Serialization;
+	using System.Xml;
+	using System.Runtime.InteropServices;
+	using Autodesk.Act.Content.Marshaling;
+	using System.ComponentModel;
+	#pragma warning disable 1591
+
+	[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false)]
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
+	[System.Runtime.InteropServices.GuidAttribute("311e0190-8110-42a9-bd8e-3cfaa06ad62e")]
+	[System.Runtime.InteropServices.ProgId("")]
+	public class TranslucencyColor : ITranslucencyColor
+	{
+		#region Fields
+		object mItem;
+		ExtensionsType mExtensions;
+
+		XmlAttributeCollection mAnyAttr;
+		#endregion Fields
+
+		#region Properties
+		[System.Xml.Serialization.XmlElementAttribute("RGBi", typeof(RGBi))]
+		[System.Xml.Serialization.XmlElementAttribute("RGBf", typeof(RGBf))]
+		public object Item
+		{
+			get { return mItem; }
+			set { mItem = value; }
+		}
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public ExtensionsType Extensions
+		{
+			get { return mExtensions; }
+			set { mExtensions = value; }
+		}
+		
+		[System.Xml.Serialization.XmlAnyAttribute()]
+		public XmlAttributeCollection AnyAttr
+		{
+			get { return mAnyAttr; }
+			set { mAnyAttr = value; }
+		}
+		#endregion Properties
+
+
+		//--- Initialize
+		[System.ComponentModel.DescriptionAttribute("Recursively allocates all fields and sub-fields of the class.")]
+		public virtual void Initialize()
+		{
+		}
+	}
+}
+#pragma warning restore 1591

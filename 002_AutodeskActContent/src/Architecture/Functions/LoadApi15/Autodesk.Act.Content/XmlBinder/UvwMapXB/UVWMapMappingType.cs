@@ -1,0 +1,21 @@
+namespace Autodesk.Act.Content
+{
+    public enum UVWMapMappingType
+    {
+        Planar,
+
+        Cylindrical,
+
+        CylindricalCapped,
+
+        Spherical,
+
+        ShrinkWrap,
+
+        Box,
+
+        Face,
+
+        XyzToUvw,
+    }
+}

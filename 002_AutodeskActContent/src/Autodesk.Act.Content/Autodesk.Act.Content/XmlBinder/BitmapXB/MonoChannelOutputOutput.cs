@@ -1,0 +1,9 @@
+namespace Autodesk.Act.Content
+{
+    public enum MonoChannelOutputOutput
+    {
+        rgbIntensity,
+
+        alpha,
+    }
+}

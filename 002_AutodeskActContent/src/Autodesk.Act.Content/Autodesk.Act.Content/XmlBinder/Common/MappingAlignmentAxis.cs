@@ -1,0 +1,11 @@
+namespace Autodesk.Act.Content
+{
+    public enum MappingAlignmentAxis
+    {
+        x,
+
+        y,
+
+        z,
+    }
+}

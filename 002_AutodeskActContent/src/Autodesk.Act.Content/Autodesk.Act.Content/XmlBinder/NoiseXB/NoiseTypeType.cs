@@ -1,0 +1,11 @@
+namespace Autodesk.Act.Content
+{
+    public enum NoiseTypeType
+    {
+        Regular,
+
+        Fractal,
+
+        Turbulence,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Autodesk.Act.Content
+{
+    public enum WireSizeWireSizeUnits
+    {
+        pixels,
+
+        units,
+    }
+}
