@@ -56,7 +56,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -108,7 +108,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -131,7 +131,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -155,7 +155,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -210,7 +210,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -233,7 +233,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -245,7 +245,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("c015b47e-16b3-4712-80f2-4e3d7a15077a")]
     public interface IMetalness {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -263,7 +263,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("1653fedf-477a-4dcd-984e-fa840ef796c3")]
     public interface IMixAmount {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -314,7 +314,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -345,7 +345,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -416,7 +416,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -435,7 +435,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -459,7 +459,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -497,7 +497,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -605,7 +605,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -641,7 +641,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -659,7 +659,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -671,7 +671,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("f2bd546f-e41d-48a3-8006-d8f073f7c13d")]
     public interface INoiseAmount {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -689,7 +689,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("c6138008-dde8-4f6b-9f4b-c5608facd5c5")]
     public interface INoiseHighThreshold {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -707,7 +707,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("da846621-e33b-4bbf-9b83-1031386fb9a3")]
     public interface INoiseLevels {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -725,7 +725,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("901daaa7-336a-4fe7-b15c-4241c30f4266")]
     public interface INoiseLowThreshold {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -771,7 +771,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -783,7 +783,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("441008e4-1d51-4f06-8474-8e5a9b768085")]
     public interface INoisePhase {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -801,7 +801,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("b95149e1-a814-4b7c-87f6-0f12ff245e01")]
     public interface INoiseSize {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -819,7 +819,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("ccb5a32e-f660-4f30-a179-9edf7195626c")]
     public interface INoiseSmoothingLevel {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -849,7 +849,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -885,7 +885,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -897,7 +897,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("8bd9a502-ea11-4ec2-a119-1cc174957c20")]
     public interface IOffsetCoord {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -915,7 +915,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("3b2ef95e-0432-41be-b747-051f8a0a7271")]
     public interface IOpacity {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -959,7 +959,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -986,7 +986,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -998,7 +998,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("cf015262-c02c-42f4-ab7b-40798f464ec5")]
     public interface IOrientation {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }
@@ -1016,7 +1016,7 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("13c555f8-71c3-4d43-a731-a2c34ca8279c")]
     public interface IOutputAmount {
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        System.Xml.XmlAttributeCollection AnyAttr {
+        XmlAttributeCollection AnyAttr {
             get;
             set;
         }

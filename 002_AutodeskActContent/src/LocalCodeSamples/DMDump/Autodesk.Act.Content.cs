@@ -29,7 +29,7 @@ namespace Autodesk.Act.Content
         private string mName;
         private long mClassid_A;
         private long mClassid_B;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
 
         public ArchShaderType ArchShaderType
         {
@@ -288,7 +288,7 @@ namespace Autodesk.Act.Content
         }
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -349,7 +349,7 @@ namespace Autodesk.Act.Content
     {
         private object mItem;
         private ExtensionsType mExtensions;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
 
         [System.Xml.Serialization.XmlElementAttribute("RGBi", typeof(RGBi))]
         [System.Xml.Serialization.XmlElementAttribute("RGBf", typeof(RGBf))]
@@ -379,7 +379,7 @@ namespace Autodesk.Act.Content
         }
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -404,11 +404,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMinReflectivity : object, IArchMinReflectivity
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -446,11 +446,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMaxReflectivity : object, IArchMaxReflectivity
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -488,11 +488,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMaxShinness : object, IArchMaxShinness
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -530,11 +530,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchTransparency : object, IArchTransparency
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -572,11 +572,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMinTransparency : object, IArchMinTransparency
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -614,11 +614,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMaxTransparency : object, IArchMaxTransparency
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -656,11 +656,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchTranslucency : object, IArchTranslucency
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -698,11 +698,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMinTranslucency : object, IArchMinTranslucency
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -740,11 +740,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMaxTranslucency : object, IArchMaxTranslucency
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -782,11 +782,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchIndexOfRefraction : object, IArchIndexOfRefraction
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -824,11 +824,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMinIndexOfRefraction : object, IArchMinIndexOfRefraction
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -866,11 +866,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchMaxIndexOfRefraction : object, IArchMaxIndexOfRefraction
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -908,11 +908,11 @@ namespace Autodesk.Act.Content
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class ArchSetParameters : object, IArchSetParameters
     {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -974,7 +974,7 @@ namespace Autodesk.Act.Content
         private ArchCutoutMapAmount mArchCutoutMapAmount;
         private ArchDisplayMapInViewport mArchDisplayMapInViewport;
         private ExtensionsType mExtensions;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
 
         public ArchDiffuseColor ArchDiffuseColor
         {
@@ -1266,7 +1266,7 @@ namespace Autodesk.Act.Content
         }
 
         [System.Xml.Serialization.XmlAnyAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {

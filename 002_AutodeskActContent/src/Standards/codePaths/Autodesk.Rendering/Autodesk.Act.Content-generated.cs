@@ -19,7 +19,7 @@ namespace Autodesk.Act.Content {
         private ExtensionsType mExtensions;
         private TexMapOutputColorMapType mColorMapType;
         private bool mColorMapTypeSpecified;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         
         public Invert Invert {
             get {
@@ -145,7 +145,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -185,11 +185,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("1c6157d1-b896-4d00-bf58-93237ddb0d90")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class Invert : IInvert {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -219,11 +219,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("9293782a-3edc-4fe0-a0f1-4d4592980bb3")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class Clamp : IClamp {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -253,11 +253,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("8043ade9-22ec-4f89-b66c-8398d829d821")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class AlphaFromRGBIntensity : IAlphaFromRGBIntensity {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -287,11 +287,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("21c4c337-2ba9-4c7f-af57-0f261db82ad3")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class EnableColorMap : IEnableColorMap {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -321,11 +321,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("864f4cd0-8b54-48e7-baf7-f078ca1f381d")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class OutputAmount : IOutputAmount {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -355,11 +355,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("ff1cd64f-a5a3-44ec-9654-1df81b8c3274")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class RGBOffset : IRGBOffset {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -389,11 +389,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("2c880924-732f-4608-ba36-14cf86c899c6")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class RGBLevel : IRGBLevel {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -423,11 +423,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("c3965611-1cdc-43b8-b1fa-9f186752b539")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class BumpAmount : IBumpAmount {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private float mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -464,7 +464,7 @@ namespace Autodesk.Act.Content {
         private MapSet mMapSet;
         private ExtensionsType mExtensions;
         private string mName;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         
         public RaytraceBasicParameters RaytraceBasicParameters {
             get {
@@ -523,7 +523,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -570,7 +570,7 @@ namespace Autodesk.Act.Content {
         private DisplayMapInViewport mDisplayMapInViewport;
         private ExtensionsType mExtensions;
         private RaytraceBasicParametersShader mShader;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         
         public Wire Wire {
             get {
@@ -742,7 +742,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -794,11 +794,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("000c1286-f68d-4710-afe8-624b26fc28a9")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class Wire : IWire {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -828,11 +828,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("c22ad9af-eeca-4723-8cd2-99aa3776f18b")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class TwoSided : ITwoSided {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -862,11 +862,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("53fbff46-1cfd-4d45-9a54-222047ea6f78")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class FaceMap : IFaceMap {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -896,11 +896,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("381e976f-f26e-437e-a2e0-a8c0eeae8f61")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class Faceted : IFaceted {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -930,11 +930,11 @@ namespace Autodesk.Act.Content {
     [System.Runtime.InteropServices.GuidAttribute("ace0af42-0e9c-4b48-a6ac-a672436f5ac9")]
     [System.Runtime.InteropServices.ProgIdAttribute(null)]
     public class SuperSample : ISuperSample {
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         private ISOBoolean mValue;
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -966,7 +966,7 @@ namespace Autodesk.Act.Content {
     public class AmbientAbsorption : IAmbientAbsorption {
         private object mItem;
         private ExtensionsType mExtensions;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         
         [System.Xml.Serialization.XmlElementAttribute("Color", typeof(Color))]
         [System.Xml.Serialization.XmlElementAttribute("Level", typeof(Level))]
@@ -990,7 +990,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -1011,7 +1011,7 @@ namespace Autodesk.Act.Content {
     public class DiffuseColor : IDiffuseColor {
         private object mItem;
         private ExtensionsType mExtensions;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         
         [System.Xml.Serialization.XmlElementAttribute("RGBi", typeof(RGBi))]
         [System.Xml.Serialization.XmlElementAttribute("RGBf", typeof(RGBf))]
@@ -1035,7 +1035,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }
@@ -1057,7 +1057,7 @@ namespace Autodesk.Act.Content {
     public class Luminosity : ILuminosity {
         private object mItem;
         private ExtensionsType mExtensions;
-        private System.Xml.XmlAttributeCollection mAnyAttr;
+        private XmlAttributeCollection mAnyAttr;
         
         [System.Xml.Serialization.XmlElementAttribute("Color", typeof(Color))]
         [System.Xml.Serialization.XmlElementAttribute("Level", typeof(Level))]
@@ -1081,7 +1081,7 @@ namespace Autodesk.Act.Content {
         }
         
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr {
+        public XmlAttributeCollection AnyAttr {
             get {
                 return this.mAnyAttr;
             }

@@ -91,7 +91,7 @@ namespace Autodesk.Act.Content
         }
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {

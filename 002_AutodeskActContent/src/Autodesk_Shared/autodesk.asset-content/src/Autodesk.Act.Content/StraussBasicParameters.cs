@@ -32,7 +32,7 @@ namespace Autodesk.Act.Content
         }
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -66,7 +66,7 @@ namespace Autodesk.Act.Content
         private int mValue;
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -140,7 +140,7 @@ namespace Autodesk.Act.Content
         }
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {

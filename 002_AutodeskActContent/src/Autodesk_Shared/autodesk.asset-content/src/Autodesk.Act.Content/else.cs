@@ -15,7 +15,7 @@ namespace Autodesk.Act.Content
         private int mValue;
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -60,7 +60,7 @@ namespace Autodesk.Act.Content
         private int mValue;
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -105,7 +105,7 @@ namespace Autodesk.Act.Content
         private int mValue;
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
@@ -150,7 +150,7 @@ namespace Autodesk.Act.Content
         private short mValue;
 
         [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttributeCollection AnyAttr
+        public XmlAttributeCollection AnyAttr
         {
             get
             {
