@@ -98,6 +98,7 @@ public class ContentSerializerTests
     {
         const string xml = """
             <Materials id="lib">
+              <DropMaterial ref="wall" />
               <Material id="wall">
                 <ArchitecturalMaterial name="Wall">
                   <ArchTemplateParameters><ArchShaderType type="Masonry" /><ArchShininess>0.25</ArchShininess></ArchTemplateParameters>
@@ -116,6 +117,7 @@ public class ContentSerializerTests
 
         foreach (var materials in new[] { read, again })
         {
+            Assert.Equal("wall", materials.DropMaterial.@ref);
             Assert.Equal(2, materials.Items.Count);
             Assert.Equal("wall", materials.Items[0].id);
             var arch = Assert.IsType<ArchitecturalMaterial>(materials.Items[0].Item);
