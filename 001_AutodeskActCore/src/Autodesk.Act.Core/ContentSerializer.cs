@@ -48,16 +48,14 @@ namespace Autodesk.Act.Core
             {
                 var strOuterXml = reader.ReadOuterXml();
                 var idx = strOuterXml.IndexOf("xdr", StringComparison.Ordinal);
-                var idx2 = strOuterXml.LastIndexOf("xmlns", idx, idx - 0, StringComparison.Ordinal);
+                var idx2 = strOuterXml.LastIndexOf("xmlns", idx, idx, StringComparison.Ordinal);
                 reader = new XmlTextReader(new StringReader(strOuterXml.Remove(idx2, idx - idx2 + 4)));
                 reader.XmlResolver = null;
             }
 
             var xs = new XmlSerializer(type);
 
-            var obj = xs.Deserialize(reader);
-
-            return obj;
+            return xs.Deserialize(reader);
         }
 
         /// <summary>
@@ -70,9 +68,7 @@ namespace Autodesk.Act.Core
         [Description("Deserializes the object from the given XML string.")]
         public object DeserializeString(string xml)
         {
-            var reader = new XmlTextReader(new StringReader(xml));
-
-            return Deserialize(reader);
+            return Deserialize(new XmlTextReader(new StringReader(xml)));
         }
 
         /// <summary>
@@ -85,9 +81,7 @@ namespace Autodesk.Act.Core
         [Description("Deserializes the object from the given path.")]
         public object DeserializePath(string path)
         {
-            var reader = new XmlTextReader(path);
-
-            return Deserialize(reader);
+            return Deserialize(new XmlTextReader(path));
         }
 
         private void Serialize(TextWriter writer, object obj)
