@@ -44,7 +44,7 @@ public class SpecularReflection : ISpecularReflection {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -95,7 +95,7 @@ public class Color : IColor {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -180,7 +180,7 @@ public class Level : ILevel {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -340,7 +340,7 @@ public class ArchShaderType : IArchShaderType {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -363,7 +363,7 @@ public class ArchShininess : IArchShininess {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -517,7 +517,7 @@ public class StringValue : IStringValue {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -553,7 +553,7 @@ public class IntegerValue : IIntegerValue {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -588,7 +588,7 @@ public class FloatValue : IFloatValue {
     [System.Xml.Serialization.XmlAnyAttributeAttribute()]
     public XmlAttributeCollection AnyAttr {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -723,7 +723,7 @@ public class BooleanValue : IBooleanValue {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -855,7 +855,7 @@ public class CurveValue :ICurveValue {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -939,7 +939,7 @@ public class Curve : ICurve {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return (XmlAttributeCollection)mAnyAttr;
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -1080,7 +1080,7 @@ public class ArchMinShininess : IArchMinShininess {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return ((XmlAttributeCollection)(this.mAnyAttr));
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
@@ -1116,7 +1116,7 @@ public class VOffset : IVOffset {
     public XmlAttributeCollection AnyAttr
     {
         get {
-            return ((XmlAttributeCollection)(this.mAnyAttr));
+            return this.mAnyAttr;
         }
         set {
             this.mAnyAttr = value;
