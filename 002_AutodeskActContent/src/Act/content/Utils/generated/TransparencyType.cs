@@ -3,7 +3,6 @@ namespace Autodesk.Act.Content
 	using System.Xml.Serialization;
 	using System.Xml;
 	using System.Runtime.InteropServices;
-	using Autodesk.Act.Content.Marshaling;
 	using System.ComponentModel;
 	#pragma warning disable 1591
 

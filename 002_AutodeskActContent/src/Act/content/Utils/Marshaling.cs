@@ -1,4 +1,0 @@
-// Named by a using directive in the generated content classes; nothing in it is used.
-namespace Autodesk.Act.Content.Marshaling
-{
-}
