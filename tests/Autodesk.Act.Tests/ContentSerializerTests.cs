@@ -81,6 +81,10 @@ public class ContentSerializerTests
         Assert.Equal(Encoding.UTF8.GetPreamble(), bytes[..3]);
         Assert.Contains("encoding=\"utf-8\"", Encoding.UTF8.GetString(bytes));
         AssertBrick(serializer.DeserializePath(path));
+        new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        File.WriteAllText(path, "<Material id=");
+        Assert.Throws<System.Xml.XmlException>(() => serializer.DeserializePath(path));
+        new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
     }
 
     [Fact]

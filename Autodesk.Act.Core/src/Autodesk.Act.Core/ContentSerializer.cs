@@ -81,7 +81,8 @@ namespace Autodesk.Act.Core
         [Description("Deserializes the object from the given path.")]
         public object DeserializePath(string path)
         {
-            return Deserialize(new XmlTextReader(path));
+            using var reader = new XmlTextReader(path);
+            return Deserialize(reader);
         }
 
         private void Serialize(TextWriter writer, object obj)
